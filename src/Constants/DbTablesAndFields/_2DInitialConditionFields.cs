@@ -1,0 +1,19 @@
+namespace LANNOLOR.Amelia.DataModule.Interface.Constants.DbTablesAndFields
+{
+    /// <summary>
+    /// Field name constants
+    /// </summary>
+    public class _2DInitialConditionFields : FieldNameBase
+    {
+        /// <summary>
+        /// Field name for InitialWaterLevel
+        /// </summary>
+        public  const string InitialWaterLevel= "InitialWaterLevel";
+
+        /// <summary>
+        /// Field name for Priority
+        /// </summary>
+        public  const string Priority= "Priority";
+
+    }
+}
