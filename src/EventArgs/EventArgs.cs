@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
 using LANNOLOR.Amelia.Infrastructure.Interface.Enum;
-using LANNOLOR.Amelia.Infrastructure.Interface.EventArgs;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 
 namespace LANNOLOR.Amelia.DataModule.Interface.EventArgs

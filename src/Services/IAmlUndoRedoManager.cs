@@ -1,6 +1,5 @@
 using System;
 using LANNOLOR.Amelia.DataModule.Interface.EventArgs;
-using LANNOLOR.Amelia.Infrastructure.Interface.EventArgs;
 using LANNOLOR.UndoRedoManager.Interface;
 
 namespace LANNOLOR.Amelia.DataModule.Interface.Services
