@@ -79,7 +79,7 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
         bool IsDBNull(int i);
         bool IsDBNullEx(object reader, int i);
 
-        long GetBytes(int i, long startIndex, byte[] buffer, int i1, int bufferSize);
+        long GetBytes(int i, long startIndex, byte[] buffer, int bufferOffset, int bufferSize);
 
         string GetString(string columnName);
         /// <summary>
@@ -105,7 +105,7 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
         object ExecuteSqlReaderEx(object connection, string sql, Dictionary<string, object> cmdParams = null);
         bool ReadEx(object reader);
 
-        long GetBytesEx(object reader, int i, long startIndex, byte[] buffer, int i1, int bufferSize);
+        long GetBytesEx(object reader, int i, long startIndex, byte[] buffer, int bufferOffset, int bufferSize);
 
         string GetStringEx(object reader, string columnName);
 
