@@ -89,7 +89,7 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
         /// </summary>
         void SetComment(IAlternative alternative, string comment);
 
-        void SetComment(IScenario alternative, string comment);
+        void SetComment(IScenario scenario, string comment);
         #endregion
 
         /// <summary>
